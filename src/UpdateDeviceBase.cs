@@ -7,7 +7,7 @@ namespace SoftwareUpdateInterface
     /// Shared state for one device in an update, raising change events so a view model can follow
     /// selection and support.
     /// </summary>
-    public abstract class UpdateDeviceBase
+    public abstract class UpdateDeviceBase : IUpdateDevice
     {
         public event EventHandler UpdateStateChanged;
         public event EventHandler SupportedStateChanged;
